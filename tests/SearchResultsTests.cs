@@ -28,7 +28,11 @@ namespace Keysight.XFramework.Presentation.Tests
 			var results = new Results();
 			results.AddRange(new[] { new Result { Label = "Span" }, new Result { Label = "Center" } });
 
-			Assert.Equal(results.ToList(), ((IEnumerable)results).Cast<SearchResult>().ToList());
+			var items = new List<object>();
+			foreach (object item in (IEnumerable)results)
+				items.Add(item);
+
+			Assert.Equal(results.ToList<object>(), items);
 		}
 	}
 }
