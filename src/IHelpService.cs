@@ -49,7 +49,7 @@ namespace Keysight.XFramework.Presentation
         /// <summary>
         /// Shows help for the given help identifier.
         /// </summary>
-        /// <param name="locator">The help identifier</param>
-        void ShowHelp(HelpId locator);
+        /// <param name="helpId">The help identifier</param>
+        void ShowHelp(HelpId helpId);
     }
 }
